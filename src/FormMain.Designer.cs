@@ -16,7 +16,7 @@ namespace ForceSkypeHDVideo
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormMain));
-            ForceSkypeHDVideo.Properties.Settings settings1 = new ForceSkypeHDVideo.Properties.Settings();
+            ForceSkypeHDVideo.Properties.Settings settings1 = ForceSkypeHDVideo.Properties.Settings.Default;
             this.checkedListBoxAccounts = new System.Windows.Forms.CheckedListBox();
             this.richTextBoxIntroduction = new System.Windows.Forms.RichTextBox();
             this.tabControlMain = new System.Windows.Forms.TabControl();

@@ -229,6 +229,10 @@ namespace ForceSkypeHDVideo
             // default path.
             Settings.Default.Reset();
             loadConfig();
+            // Mono's data binding does not follow a settings change made in code, so the bound
+            // fields read the restored values again.
+            foreach (Control field in new Control[] { textBoxPathSkypeConfig, numericUpDownCaptureWidth, numericUpDownCaptureHeight, numericUpDownCaptureFps })
+                field.DataBindings[0].ReadValue();
         }
 
         private void linkLabelTalsaza_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
