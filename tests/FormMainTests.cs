@@ -43,12 +43,11 @@ namespace ForceSkypeHDVideo.Tests
             form.Dispose();
         }
 
-        static string Account(string folder, string name, string xml)
+        static void Account(string folder, string name, string xml)
         {
             string file = Path.Combine(folder, name, "config.xml");
             Directory.CreateDirectory(Path.GetDirectoryName(file));
             File.WriteAllText(file, xml);
-            return file;
         }
 
         static string Video(string folder, string name)
@@ -163,17 +162,19 @@ namespace ForceSkypeHDVideo.Tests
         {
             var broken = new Dictionary<string, string>
             {
-                { Account(skype, "novideo", "<config><Lib /></config>"), "<config><Lib /></config>" },
-                { Account(skype, "twovideo", "<config><Lib><Video /><Video /></Lib></config>"), "<config><Lib><Video /><Video /></Lib></config>" },
-                { Account(skype, "notxml", "<config><Lib>"), "<config><Lib>" },
+                { "novideo", "<config><Lib /></config>" },
+                { "twovideo", "<config><Lib><Video /><Video /></Lib></config>" },
+                { "notxml", "<config><Lib>" },
             };
+            foreach (var config in broken)
+                Account(skype, config.Key, config.Value);
             Start();
             List<string> boxes = Press("buttonEnableHqVideo");
             // Two boxes each for the first two (the cause, then "nothing was changed"), one for notxml.
             Assert.Equal(5, boxes.Count(c => c == "ERROR"));
             Assert.Equal(2, boxes.Count(c => c == "Info"));
             foreach (var config in broken)
-                Assert.Equal(config.Value, File.ReadAllText(config.Key));
+                Assert.Equal(config.Value, File.ReadAllText(Path.Combine(skype, config.Key, "config.xml")));
             Assert.Equal(Sized(640, 480, 30), Video(skype, "alice"));
             Assert.Equal(Sized(640, 480, 30), Video(skype, "bob"));
         }
