@@ -83,7 +83,7 @@ namespace ForceSkypeHDVideo
 
         private void buttonEnableHDTVVideo_Click(object sender, EventArgs e)
         {
-           EnableVideoSetting(980, 720, 30, Settings.Default.PathSkypeConfig);
+           EnableVideoSetting(1280, 720, 30, Settings.Default.PathSkypeConfig);
         }
 
         private void buttonEnableCustomVideo_Click(object sender, EventArgs e)

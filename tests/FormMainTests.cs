@@ -140,7 +140,7 @@ namespace ForceSkypeHDVideo.Tests
             Start();
             var list = Find<CheckedListBox>("checkedListBoxAccounts");
             list.SetItemChecked(list.Items.IndexOf("bob"), false);
-            foreach (var preset in new[] { Tuple.Create("buttonEnableHqVideo", 640, 480), Tuple.Create("buttonEnable800x600Video", 800, 600), Tuple.Create("buttonEnableHDTVVideo", 980, 720) })
+            foreach (var preset in new[] { Tuple.Create("buttonEnableHqVideo", 640, 480), Tuple.Create("buttonEnable800x600Video", 800, 600), Tuple.Create("buttonEnableHDTVVideo", 1280, 720) })
             {
                 Assert.Equal(new[] { "Info" }, Press(preset.Item1));
                 Assert.Equal(Sized(preset.Item2, preset.Item3, 30), Video(skype, "alice"));
