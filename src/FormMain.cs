@@ -35,7 +35,6 @@ namespace ForceSkypeHDVideo
             catch (Exception exp)
             {
                 MessageBox.Show("ERROR:\r\nCouldn't load configuration file " + fullnameConfigXml + "\r\n\r\nException: " + exp.Message, "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                navi = null;
             }
 
             if (navi != null)

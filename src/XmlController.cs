@@ -163,7 +163,7 @@ namespace ForceSkypeHDVideo
 			if (!loaded)
 			{
 				Console.WriteLine("ERROR FileNotSaved {0}", xmlFile);
-				Console.WriteLine("ERROR Exception {0}", ex.Message.ToString());
+				Console.WriteLine("ERROR Exception {0}", ex.Message);
 			}
 			else
 			{
@@ -196,10 +196,7 @@ namespace ForceSkypeHDVideo
 		{
 			if (NodeReaderLoadXml(xmlFilename) != null)
 			{
-				
-				XPathNavigator nav = xmlDocument.CreateNavigator();
-
-				return nav;
+				return xmlDocument.CreateNavigator();
 			}
 			else
 			{
